@@ -4,6 +4,8 @@ namespace FENROZA.Localization.Foundation.Implementation {
 	/// </summary>
 	sealed class _Dialog : global::FENROZA.Localization.Foundation.Private.Dialog
 	{
+		internal static bool DummyMember;
+
 		static _Dialog()
 		{
 			Settings_Save_Error_ = "Une erreur s'est produite lors de l'enregistrement de vos paramètres.  Veuillez vérifier que vous n'avez pas fourni de données non valides, puis réessayez.";

@@ -4,6 +4,8 @@ namespace FENROZA.Localization.Foundation.Implementation {
 	/// </summary>
 	sealed class _View : global::FENROZA.Localization.Foundation.Private.View
 	{
+		internal static bool DummyMember;
+
 		static _View()
 		{
 			AllContent_ = "Tout le contenu";

@@ -4,6 +4,8 @@ namespace FENROZA.Localization.Foundation.Implementation
 {
     sealed class _Common : FENROZA.Localization.Foundation.Private.Common
     {
+        internal static bool DummyMember;
+
         static _Common()
         {
             AC3Warning_ = "Aucun codec AC3 ou Dolby® Digital compatible n'a été détecté sur votre système. Téléchargez ou installez un codec compatible pour utiliser cette fonction.";

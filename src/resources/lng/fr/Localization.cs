@@ -5,6 +5,8 @@ namespace FENROZA.Localization.Foundation.Implementation
 {
 	internal sealed class _App : App
 	{
+		internal static bool DummyMember;
+
 		static _App()
 		{
 			MainAppTitle_	= "LANLETRA Fusion Media Explorer";

@@ -1,0 +1,23 @@
+namespace FENROZA.Localization.Foundation.Private
+{
+    /// <summary>
+    /// Holds the localization strings of the dialogs.
+    /// </summary>
+    public abstract class Dialog
+    {
+        public static string Settings_Save_Error_;
+        public static string Settings_Title_;
+        public static string Validation_Title_;
+        public static string txtAddFolderButton_;
+        public static string txtAppName_;
+        public static string txtCancelButton_;
+        public static string txtDoneButton_;
+        public static string txtDuplicateFolderIndex_;
+        public static string txtHardDrive_;
+        public static string txtLocationCantBeSelected_;
+        public static string txtMediaFolderTitle_;
+        public static string txtRemoveConfirm_;
+        public static string txtRemoveFolderButton_;
+        public static string txtSelectIndexFolderLabel_;
+    }
+}
