@@ -1,6 +1,6 @@
 namespace FENROZA.Localization.Foundation.Implementation {
 	/// <summary>
-	/// Implements the localization string strings and statics.
+	/// Implements the localization strings and statics.
 	/// </summary>
 	sealed class _View : global::FENROZA.Localization.Foundation.Private.View
 	{
